@@ -710,21 +710,21 @@ public sealed class OptionsPanel : UserControl
         this.exitButton.Name = ResourceLookup.vw(1766441232);
         this.exitButton.Size = new Size(136, 31);
         this.exitButton.TabIndex = 125;
-        this.exitButton.nx(new EventHandler(this.OnExitClick));
+        this.exitButton.AddClickHandler(new EventHandler(this.OnExitClick));
         this.saveButton.Font = new Font(ResourceLookup.vw(1766430538), 10f, FontStyle.Bold, GraphicsUnit.Point, 238);
         this.saveButton.Location = new Point(302, 470);
         this.saveButton.Name = ResourceLookup.vw(1766441186);
         this.saveButton.Size = new Size(136, 31);
         this.saveButton.TabIndex = 124;
-        this.saveButton.ql(Color.White);
-        this.saveButton.ql(new EventHandler(this.OnSaveClick));
+        this.saveButton.SetForeColor(Color.White);
+        this.saveButton.AddClickHandler(new EventHandler(this.OnSaveClick));
         this.selectAllButton.Font = new Font(ResourceLookup.vw(1766430538), 10f, FontStyle.Bold, GraphicsUnit.Point, 238);
         this.selectAllButton.Location = new Point(148, 470);
         this.selectAllButton.Name = ResourceLookup.vw(1766441200);
         this.selectAllButton.Size = new Size(136, 31);
         this.selectAllButton.TabIndex = 123;
-        this.selectAllButton.ql(Color.White);
-        this.selectAllButton.ql(new EventHandler(this.OnSelectAllClick));
+        this.selectAllButton.SetForeColor(Color.White);
+        this.selectAllButton.AddClickHandler(new EventHandler(this.OnSelectAllClick));
         this.StatusLabel.BackColor = Color.Transparent;
         this.StatusLabel.Font = new Font(ResourceLookup.vw(1766432412), 15f, FontStyle.Bold, GraphicsUnit.Point, 238);
         this.StatusLabel.ForeColor = Color.Black;
@@ -895,7 +895,7 @@ public sealed class OptionsPanel : UserControl
     /// </summary>
     private void OnPanelMouseDown(object sender, MouseEventArgs e)
     {
-        this.GetPanelHost().pu(e);
+        this.GetPanelHost().HandleMouseDown(e);
     }
 
     /// <summary>
@@ -912,20 +912,20 @@ public sealed class OptionsPanel : UserControl
             // different page than a click on that label would.
             if (e.X > 151 && e.X < 303)
             {
-                this.GetPanelHost().pu(PageKind.bjm);
+                this.GetPanelHost().ShowPage(PageKind.DeleteBackUp);
             }
             if (e.X > 304 && e.X < 457)
             {
-                this.GetPanelHost().pu(PageKind.bjk);
+                this.GetPanelHost().ShowPage(PageKind.ViewBackUp);
             }
             if (e.X > 458 && e.X < 608)
             {
-                this.GetPanelHost().pu(PageKind.bjl);
+                this.GetPanelHost().ShowPage(PageKind.DeleteBackUpAll);
             }
         }
         else
         {
-            this.GetPanelHost().pv(e);
+            this.GetPanelHost().HandleMouseClick(e);
         }
     }
 
@@ -1124,17 +1124,17 @@ public sealed class OptionsPanel : UserControl
 
     private void OnColumnHeaderTwoClick(object sender, MouseEventArgs e)
     {
-        this.GetPanelHost().pu(PageKind.bjk);
+        this.GetPanelHost().ShowPage(PageKind.ViewBackUp);
     }
 
     private void OnColumnHeaderThreeClick(object sender, MouseEventArgs e)
     {
-        this.GetPanelHost().pu(PageKind.bjl);
+        this.GetPanelHost().ShowPage(PageKind.DeleteBackUpAll);
     }
 
     private void OnColumnHeaderFourClick(object sender, MouseEventArgs e)
     {
-        this.GetPanelHost().pu(PageKind.bjm);
+        this.GetPanelHost().ShowPage(PageKind.DeleteBackUp);
     }
 
     /// <summary>
@@ -1161,11 +1161,11 @@ public sealed class OptionsPanel : UserControl
     }
 
     /// <summary>
-    /// The host must expose pc before the help link is clicked.
+    /// The host must expose backContextMenu before the help link is clicked.
     /// </summary>
     private void OnHelpLinkClicked(object sender, EventArgs e)
     {
-        this.GetPanelHost().pc.Show(this.helpLinkLabel);
+        this.GetPanelHost().backContextMenu.Show(this.helpLinkLabel);
     }
 
     /// <summary>

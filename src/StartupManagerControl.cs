@@ -430,16 +430,16 @@ public sealed partial class StartupManagerControl : UserControl
     }
     private void AutoRuns_MouseDown(object sender, MouseEventArgs e)
     {
-        panel.Panel1_MouseMove(e);
+        panel.HandleMouseDown(e);
     }
 
     private void AutoRuns_MouseClick(object sender, MouseEventArgs e)
     {
-        panel.Panel1_MouseUp(e);
+        panel.HandleMouseClick(e);
     }
     private void lblgoogle_LinkClicked(object sender, EventArgs e)
     {
-        panel.Context.Show(lblgoogle);
+        panel.backContextMenu.Show(lblgoogle);
     }
 
     /// <summary>
@@ -557,9 +557,12 @@ public sealed partial class StartupManagerControl : UserControl
     }
     private void ProcessRegistry(string strLocation)
     {
-        // Both hives read the same subkey path; if it is missing OpenSubKey returns null and
-        // GetValueNames throws, which RefreshEntries does not catch.
+        // Both hives read the same subkey path; a hive without it has nothing to list.
         RegistryKey runKey = strLocation == "HKCU" ? Registry.CurrentUser.OpenSubKey(Strings.strRunR()) : Registry.LocalMachine.OpenSubKey(Strings.strRunR());
+        if (runKey == null)
+        {
+            return;
+        }
         foreach (string str in runKey.GetValueNames())
         {
             //
@@ -598,10 +601,14 @@ public sealed partial class StartupManagerControl : UserControl
         else
         {
             StringBuilder tempPath = new StringBuilder(260);
-            // CSIDL 0x0016 is passed with fCreate false; the result is not checked, so on failure
-            // the buffer stays empty and Directory.GetFiles receives an empty path.
+            // CSIDL 0x0016 is passed with fCreate false; on failure the buffer stays empty.
             SHGetSpecialFolderPath(IntPtr.Zero, tempPath, 0x0016, false);
             path = tempPath.ToString();
+        }
+        // A folder that could not be found, or an empty path, has nothing to list.
+        if (!Directory.Exists(path))
+        {
+            return;
         }
 
         foreach (string item in Directory.GetFiles(path, Strings.strAll()))

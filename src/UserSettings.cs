@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using Microsoft.Win32;
+using Setup;
+
+/// <summary>
+/// The user's settings, kept in the registry under HKCU\Software\(the program's name).
+/// </summary>
+public static class UserSettings
+{
+    private const string TimeSplit = ";";
+
+    private static RegistryKey OpenKey()
+    {
+        return Registry.CurrentUser.CreateSubKey(@"Software\" + LabelSetup.LabelName);
+    }
+
+    private static object Read(string name, object defaultValue)
+    {
+        using (RegistryKey key = OpenKey())
+        {
+            return key.GetValue(name, defaultValue);
+        }
+    }
+
+    private static void Write(string name, object value)
+    {
+        using (RegistryKey key = OpenKey())
+        {
+            key.SetValue(name, value);
+        }
+    }
+
+    private static bool ReadBool(string name, bool defaultValue)
+    {
+        return Convert.ToBoolean(Read(name, defaultValue.ToString()), CultureInfo.InvariantCulture);
+    }
+
+    private static void WriteBool(string name, bool value)
+    {
+        Write(name, value.ToString());
+    }
+
+    #region options
+
+    public static bool aix() { return ReadBool("aix", true); }
+    public static void aix(bool value) { WriteBool("aix", value); }
+    public static bool aiz() { return ReadBool("aiz", true); }
+    public static void aiz(bool value) { WriteBool("aiz", value); }
+    public static bool aja() { return ReadBool("aja", true); }
+    public static void aja(bool value) { WriteBool("aja", value); }
+    public static bool ajb() { return ReadBool("ajb", true); }
+    public static void ajb(bool value) { WriteBool("ajb", value); }
+    public static bool ajc() { return ReadBool("ajc", true); }
+    public static void ajc(bool value) { WriteBool("ajc", value); }
+    public static bool ajd() { return ReadBool("ajd", true); }
+    public static void ajd(bool value) { WriteBool("ajd", value); }
+    public static bool aje() { return ReadBool("aje", true); }
+    public static void aje(bool value) { WriteBool("aje", value); }
+    public static bool ajf() { return ReadBool("ajf", true); }
+    public static void ajf(bool value) { WriteBool("ajf", value); }
+    public static bool ajg() { return ReadBool("ajg", true); }
+    public static void ajg(bool value) { WriteBool("ajg", value); }
+    public static void ajh(bool value) { WriteBool("ajh", value); }
+    public static void aji(bool value) { WriteBool("aji", value); }
+    public static bool ais() { return ReadBool("ais", true); }
+    public static void ais(bool value) { WriteBool("ais", value); }
+    public static bool ait() { return ReadBool("ait", true); }
+    public static void ait(bool value) { WriteBool("ait", value); }
+    public static bool aiu() { return ReadBool("aiu", true); }
+    public static void aiu(bool value) { WriteBool("aiu", value); }
+
+    #endregion
+
+    public static bool GetPerformanceMode()
+    {
+        return ReadBool("PerformanceMode", true);
+    }
+
+    public static void SetPerformanceMode(bool value)
+    {
+        WriteBool("PerformanceMode", value);
+    }
+
+    public static bool GetDeleteBackUpAfter60Day()
+    {
+        return ReadBool("DeleteBackUpAfter60Day", false);
+    }
+
+    public static void SetDeleteBackUpAfter60Day(bool value)
+    {
+        WriteBool("DeleteBackUpAfter60Day", value);
+    }
+
+    #region backup times
+
+    public static string GetTimeSplit()
+    {
+        return TimeSplit;
+    }
+
+    /// <summary>
+    /// The stored times of day, joined by GetTimeSplit().
+    /// </summary>
+    public static string GetTimesToClean()
+    {
+        return (string)Read("TimesToClean", string.Empty);
+    }
+
+    public static void AddTimeInList(string time)
+    {
+        Write("TimesToClean", GetTimesToClean() + time + TimeSplit);
+    }
+
+    /// <summary>
+    /// Removes the first stored time equal to the given text.
+    /// </summary>
+    public static void RemoveTimeInList(string time)
+    {
+        List<string> times = new List<string>(GetTimesToClean().Split(new string[] { TimeSplit }, StringSplitOptions.RemoveEmptyEntries));
+        times.Remove(time);
+        Write("TimesToClean", times.Count == 0 ? string.Empty : string.Join(TimeSplit, times) + TimeSplit);
+    }
+
+    public static void ResetTimesToClean()
+    {
+        Write("TimesToClean", string.Empty);
+    }
+
+    #endregion
+
+    /// <summary>
+    /// The user's id, made on first use and kept.
+    /// </summary>
+    public static string GetUserId()
+    {
+        string id = (string)Read("UserId", null);
+        if (id == null)
+        {
+            id = Guid.NewGuid().ToString();
+            Write("UserId", id);
+        }
+        return id;
+    }
+
+    /// <summary>
+    /// The date of the program's first start, kept from the first call on.
+    /// </summary>
+    public static DateTime GetFirstStart()
+    {
+        string stored = (string)Read("FirstStart", null);
+        if (stored == null)
+        {
+            stored = DateTime.Now.ToString("o", CultureInfo.InvariantCulture);
+            Write("FirstStart", stored);
+        }
+        return DateTime.Parse(stored, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
+    }
+
+    /// <summary>
+    /// The help-icon value kept for a page, 0 where none is kept.
+    /// </summary>
+    public static int GetQuestionIcon(string page)
+    {
+        return (int)Read("QuestionIcon" + page, 0);
+    }
+}
