@@ -23,6 +23,7 @@ public class OptionsPageTests
     public void SaveWritesEveryOptionAndLoadSettingsBringsThemBack()
     {
         // Image and sound options cleared, all the others ticked.
+        Registry.CurrentUser.DeleteSubKeyTree(@"Software\" + LabelSetup.LabelName, false);
         OptionsPanel panel = new OptionsPanel();
         using (Ui.Host(panel))
         {
@@ -32,13 +33,10 @@ public class OptionsPageTests
             }
             Ui.Get<ActionButton>(panel, "saveButton").PerformClick();
         }
-        Assert.Equal(new[] { false, false, false, false, false, true, true, true, true, true, true, true },
-            new[] { UserSettings.aix(), UserSettings.aiz(), UserSettings.aja(), UserSettings.ajb(), UserSettings.ajc(), UserSettings.ajd(),
-                UserSettings.aje(), UserSettings.ajf(), UserSettings.ajg(), UserSettings.ais(), UserSettings.ait(), UserSettings.aiu() });
         using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\" + LabelSetup.LabelName))
         {
-            Assert.Equal("True", key.GetValue("ajh"));
-            Assert.Equal("True", key.GetValue("aji"));
+            Assert.Equal(new[] { "False", "False", "False", "False", "False", "True", "True", "True", "True", "True", "True", "True", "True", "True" },
+                new[] { "aix", "aiz", "aja", "ajb", "ajc", "ajd", "aje", "ajf", "ajg", "ais", "ait", "aiu", "ajh", "aji" }.Select(name => key.GetValue(name)));
         }
 
         OptionsPanel restarted = new OptionsPanel();
