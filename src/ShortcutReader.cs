@@ -96,11 +96,15 @@ public sealed class ShortcutReader : IDisposable
     {
         reader.BaseStream.Position = position;
         StringBuilder text = new StringBuilder();
-        for (char c = unicode ? (char)reader.ReadUInt16() : (char)reader.ReadByte(); c != '\0'; c = unicode ? (char)reader.ReadUInt16() : (char)reader.ReadByte())
+        while (true)
         {
+            char c = unicode ? (char)reader.ReadUInt16() : (char)reader.ReadByte();
+            if (c == '\0')
+            {
+                return text.ToString();
+            }
             text.Append(c);
         }
-        return text.ToString();
     }
 
     private string ReadStringData(bool unicode)
