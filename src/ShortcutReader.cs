@@ -22,43 +22,53 @@ public sealed class ShortcutReader : IDisposable
     private string target = string.Empty;
     private string arguments = string.Empty;
 
+    /// <summary>
+    /// A file that is not a whole shortcut throws, and is closed again first.
+    /// </summary>
     public ShortcutReader(string path)
     {
         reader = new BinaryReader(File.OpenRead(path));
-        if (reader.ReadInt32() != HeaderSize)
+        try
+        {
+            if (reader.ReadInt32() != HeaderSize)
+            {
+                throw new InvalidDataException(path + " is not a shortcut.");
+            }
+            reader.BaseStream.Position = 20;
+            int flags = reader.ReadInt32();
+            reader.BaseStream.Position = HeaderSize;
+            if ((flags & HasLinkTargetIdList) != 0)
+            {
+                int idListSize = reader.ReadUInt16();
+                reader.BaseStream.Position += idListSize;
+            }
+            if ((flags & HasLinkInfo) != 0)
+            {
+                ReadLinkInfo();
+            }
+            bool unicode = (flags & IsUnicode) != 0;
+            if ((flags & HasName) != 0)
+            {
+                ReadStringData(unicode);
+            }
+            string relativePath = (flags & HasRelativePath) != 0 ? ReadStringData(unicode) : null;
+            if ((flags & HasWorkingDir) != 0)
+            {
+                ReadStringData(unicode);
+            }
+            if ((flags & HasArguments) != 0)
+            {
+                arguments = ReadStringData(unicode);
+            }
+            if (target.Length == 0 && relativePath != null)
+            {
+                target = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(path)), relativePath));
+            }
+        }
+        catch
         {
             Dispose();
-            throw new InvalidDataException(path + " is not a shortcut.");
-        }
-        reader.BaseStream.Position = 20;
-        int flags = reader.ReadInt32();
-        reader.BaseStream.Position = HeaderSize;
-        if ((flags & HasLinkTargetIdList) != 0)
-        {
-            int idListSize = reader.ReadUInt16();
-            reader.BaseStream.Position += idListSize;
-        }
-        if ((flags & HasLinkInfo) != 0)
-        {
-            ReadLinkInfo();
-        }
-        bool unicode = (flags & IsUnicode) != 0;
-        if ((flags & HasName) != 0)
-        {
-            ReadStringData(unicode);
-        }
-        string relativePath = (flags & HasRelativePath) != 0 ? ReadStringData(unicode) : null;
-        if ((flags & HasWorkingDir) != 0)
-        {
-            ReadStringData(unicode);
-        }
-        if ((flags & HasArguments) != 0)
-        {
-            arguments = ReadStringData(unicode);
-        }
-        if (target.Length == 0 && relativePath != null)
-        {
-            target = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(path)), relativePath));
+            throw;
         }
     }
 
