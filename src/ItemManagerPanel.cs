@@ -412,8 +412,10 @@ public sealed class ItemManagerPanel : UserControl
 
     private void YesBackButtonBackUp_Click(object sender, EventArgs e)
     {
-        AddItemDialog dialog = new AddItemDialog();
-        dialog.ShowDialog();
+        using (AddItemDialog dialog = new AddItemDialog())
+        {
+            dialog.ShowDialog();
+        }
         // Reloads whatever the dialog returned, so anything it saved shows up.
         RefreshState();
     }
