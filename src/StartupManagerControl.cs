@@ -613,7 +613,7 @@ public sealed partial class StartupManagerControl : UserControl
 
         foreach (string item in Directory.GetFiles(path, Strings.strAll()))
         {
-            // Only shortcuts, URL files and switched-off shortcuts are listed; other files in the
+            // Only shortcuts, URL files and switched-off ones are listed; other files in the
             // folder are ignored.
             if (Path.GetExtension(item) == Strings.strlnk() || Path.GetExtension(item) == Strings.strurl() || Path.GetExtension(item) == Strings.strdis())
             {
@@ -650,17 +650,6 @@ public sealed partial class StartupManagerControl : UserControl
                 //
                 string strOriginalPath = execution.GetPath();
                 string strFilePath = execution.GetPathFile();
-                //
-                // Fix if this is hidden
-                //
-                if ((File.GetAttributes(strFilePath) & FileAttributes.Hidden) == FileAttributes.Hidden ||
-                    (File.GetAttributes(strFilePath) & FileAttributes.System) == FileAttributes.System)
-                {
-                    //
-                    // Unhide
-                    //
-                    File.SetAttributes(strFilePath, FileAttributes.Normal);
-                }
 
                 //
                 // TASk
@@ -685,30 +674,29 @@ public sealed partial class StartupManagerControl : UserControl
                     //
                     // Obtain shortcut info
                     //
-                    ShortcutReader itemFile = new ShortcutReader(strFilePath);
-                    //
-                    // Obtain File Version Info
-                    //
-                    FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(itemFile.GetPathExecutableFile());
-                    lblFileDescriptionValue.Text = versionInfo.CompanyName;
-                    lblFileDescriptionTitle.Text = versionInfo.ProductName;
-                    lblTrademarkValue.Text = versionInfo.FileDescription;
-                    lblLegalCopyrightValue.Text = versionInfo.FileVersion;
-                    lblCompanyValue.Text = itemFile.GetPathExecutableFile();
-                    if (string.IsNullOrEmpty(itemFile.GetPathArgument()))
+                    using (ShortcutReader itemFile = new ShortcutReader(strFilePath))
                     {
-                        lblLegalCopyrightTitle.Visible = false;
-                        lblCompanyTitle.Visible = false;
+                        //
+                        // Obtain File Version Info
+                        //
+                        FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(itemFile.GetPathExecutableFile());
+                        lblFileDescriptionValue.Text = versionInfo.FileDescription;
+                        lblFileDescriptionTitle.Text = versionInfo.LegalTrademarks;
+                        lblTrademarkValue.Text = versionInfo.FileVersion;
+                        lblLegalCopyrightValue.Text = versionInfo.LegalCopyright;
+                        lblCompanyValue.Text = itemFile.GetPathExecutableFile();
+                        if (string.IsNullOrEmpty(itemFile.GetPathArgument()))
+                        {
+                            lblLegalCopyrightTitle.Visible = false;
+                            lblCompanyTitle.Visible = false;
+                        }
+                        else
+                        {
+                            lblCompanyTitle.Visible = true;
+                            lblLegalCopyrightTitle.Visible = true;
+                            lblCompanyTitle.Text = itemFile.GetPathArgument();
+                        }
                     }
-                    else
-                    {
-                        lblCompanyTitle.Visible = true;
-                        lblLegalCopyrightTitle.Visible = true;
-                        lblCompanyTitle.Text = itemFile.GetPathArgument();
-                    }
-                    // Not reached when GetVersionInfo or a label update throws, because the reader
-                    // is not in a using block.
-                    itemFile.Dispose();
                 }
                 else
                 {
@@ -716,10 +704,10 @@ public sealed partial class StartupManagerControl : UserControl
                     // Obtain File Info
                     //
                     FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(strFilePath);
-                    lblFileDescriptionValue.Text = versionInfo.CompanyName;
-                    lblFileDescriptionTitle.Text = versionInfo.ProductName;
-                    lblTrademarkValue.Text = versionInfo.FileDescription;
-                    lblLegalCopyrightValue.Text = versionInfo.FileVersion;
+                    lblFileDescriptionValue.Text = versionInfo.FileDescription;
+                    lblFileDescriptionTitle.Text = versionInfo.LegalTrademarks;
+                    lblTrademarkValue.Text = versionInfo.FileVersion;
+                    lblLegalCopyrightValue.Text = versionInfo.LegalCopyright;
                     lblCompanyValue.Text = strOriginalPath;
                     lblCompanyTitle.Visible = false;
                     lblLegalCopyrightTitle.Visible = false;
@@ -799,12 +787,11 @@ public sealed partial class StartupManagerControl : UserControl
                         // Attributes are reset first so that a hidden, read-only or system
                         // shortcut can still be renamed.
                         File.SetAttributes(filename, FileAttributes.Normal);
-                        if (Path.GetExtension(filename) == Strings.strlnk())
+                        if (Path.GetExtension(filename) == Strings.strlnk() || Path.GetExtension(filename) == Strings.strurl())
                         {
-                            // Replace removes every occurrence of the extension text in the full
-                            // path, not only the suffix, so a folder or file name containing the
-                            // same text is changed too before the new extension is appended.
-                            string strnew = Path.GetFullPath(filename).Replace(Path.GetExtension(filename), string.Empty) + Strings.strdis();
+                            // Only the extension at the end is swapped. A URL file keeps its own
+                            // extension before Strings.strdis(), so that TurnOns can give it back.
+                            string strnew = Path.GetExtension(filename) == Strings.strurl() ? Path.GetFullPath(filename) + Strings.strdis() : Path.ChangeExtension(Path.GetFullPath(filename), Strings.strdis());
                             File.Move(filename, strnew);
                         }
                     }
@@ -881,9 +868,9 @@ public sealed partial class StartupManagerControl : UserControl
                         if (Path.GetExtension(filename) == Strings.strdis())
                         {
                             // Same renaming rule as TurnOffs in the other direction: the
-                            // Strings.strdis() extension is swapped back for Strings.strlnk(), and
-                            // any earlier match of that text in the path is removed as well.
-                            strnew = Path.GetFullPath(filename).Replace(Path.GetExtension(filename), string.Empty) + Strings.strlnk();
+                            // Strings.strdis() extension is dropped from a URL file and swapped
+                            // back for Strings.strlnk() on a shortcut.
+                            strnew = Path.GetExtension(Path.GetFileNameWithoutExtension(filename)) == Strings.strurl() ? Path.ChangeExtension(Path.GetFullPath(filename), null) : Path.ChangeExtension(Path.GetFullPath(filename), Strings.strlnk());
                             File.Move(filename, strnew);
                         }
                     }

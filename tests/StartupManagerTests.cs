@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -115,6 +116,10 @@ public class StartupManagerTests : IDisposable
         Environment.SetEnvironmentVariable("STARTUP_ALL_USERS_DIR", folder);
         WriteShortcut(Path.Combine(folder, "Alpha.lnk"), target, "--alpha");
         WriteShortcut(Path.Combine(folder, "Beta.lnk"), target, string.Empty);
+        string hidden = Path.Combine(folder, ".Gamma.lnk");
+        WriteShortcut(hidden, target, string.Empty);
+        File.SetAttributes(hidden, FileAttributes.ReadOnly | FileAttributes.Hidden);
+        File.WriteAllText(Path.Combine(folder, "Site.url"), "[InternetShortcut]\r\nURL=http://localhost/\r\n");
         using (RegistryKey run = Registry.CurrentUser.CreateSubKey(Strings.strRunR()))
         {
             run.SetValue("TestAlpha", "\"/opt/alpha\" -x");
@@ -136,21 +141,32 @@ public class StartupManagerTests : IDisposable
                 row("Alpha").Selected = true;
                 Assert.Equal(target, Ui.Get<Label>(control, "lblCompanyValue").Text);
                 Assert.Equal("--alpha", Ui.Get<Label>(control, "lblCompanyTitle").Text);
+                // The values beside the "File Version:" and "Legal Copyright:" titles.
+                FileVersionInfo version = FileVersionInfo.GetVersionInfo(target);
+                Assert.Equal(version.FileVersion, Ui.Get<Label>(control, "lblTrademarkValue").Text);
+                Assert.Equal(version.LegalCopyright, Ui.Get<Label>(control, "lblLegalCopyrightValue").Text);
+                // Looking at an entry leaves its file as it is.
+                row(".Gamma").Selected = true;
+                Assert.Equal(FileAttributes.ReadOnly, File.GetAttributes(hidden) & FileAttributes.ReadOnly);
 
                 row("TestAlpha").Checked = false;
                 row("Alpha").Checked = false;
+                row("Site").Checked = false;
                 Ui.Get<ActionButton>(control, "btnAdvance").PerformClick();
                 Assert.Equal(",\"/opt/alpha\" -x", RunValue("TestAlpha"));
                 Assert.True(File.Exists(Path.Combine(folder, "Alpha.dis")));
-                Assert.False(row("TestAlpha").Checked || row("Alpha").Checked);
+                Assert.True(File.Exists(Path.Combine(folder, "Site.url.dis")));
+                Assert.False(row("TestAlpha").Checked || row("Alpha").Checked || row("Site.url").Checked);
                 Assert.True(row("TestBeta").Checked && row("Beta").Checked);
 
                 row("TestAlpha").Checked = true;
                 row("Alpha").Checked = true;
+                row("Site.url").Checked = true;
                 Ui.Get<ActionButton>(control, "btnAdvance").PerformClick();
                 Assert.Equal("\"/opt/alpha\" -x", RunValue("TestAlpha"));
                 Assert.True(File.Exists(Path.Combine(folder, "Alpha.lnk")));
-                Assert.True(row("TestAlpha").Checked && row("Alpha").Checked);
+                Assert.True(File.Exists(Path.Combine(folder, "Site.url")));
+                Assert.True(row("TestAlpha").Checked && row("Alpha").Checked && row("Site").Checked);
             }
         }
         finally
