@@ -870,7 +870,7 @@ public sealed partial class StartupManagerControl : UserControl
                             // Same renaming rule as TurnOffs in the other direction: the
                             // Strings.strdis() extension is dropped from a URL file and swapped
                             // back for Strings.strlnk() on a shortcut.
-                            strnew = Path.GetExtension(Path.GetFileNameWithoutExtension(filename)) == Strings.strurl() ? Path.ChangeExtension(Path.GetFullPath(filename), null) : Path.ChangeExtension(Path.GetFullPath(filename), Strings.strlnk());
+                            strnew = Path.ChangeExtension(Path.GetFullPath(filename), Path.GetExtension(Path.GetFileNameWithoutExtension(filename)) == Strings.strurl() ? null : Strings.strlnk());
                             File.Move(filename, strnew);
                         }
                     }
