@@ -26,7 +26,7 @@ public interface IPanelHost
     /// <summary>
     /// False closes the window.
     /// </summary>
-    void pu(bool value);
+    void SetOpen(bool open);
 }
 
 public enum PageKind

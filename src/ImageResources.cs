@@ -20,9 +20,9 @@ public static class ImageResources
     public static Image exe { get { return Blank(IconSize); } }
     public static Image program_background { get { return Blank(PageSize); } }
 
-    public static Image aph() { return Blank(IconSize); }
-    public static Image ard() { return Blank(IconSize); }
-    public static Image aml() { return Blank(PageSize); }
+    public static Image GetHelpIcon() { return Blank(IconSize); }
+    public static Image GetQuestionIcon() { return Blank(IconSize); }
+    public static Image GetOptionsBackground() { return Blank(PageSize); }
     public static Image GetBackIcon() { return Blank(IconSize); }
     public static Image GetPanelBackground() { return Blank(PageSize); }
     public static Image GetEvalBackground() { return Blank(EvalSize); }

@@ -50,7 +50,7 @@ public sealed class LinkIconPanel : UserControl
         linkLabel.TabIndex = 107;
         linkLabel.Values.Text = ResourceStrings.GetResourceText021();
 
-        iconPictureBox.Image = ImageResources.aph();
+        iconPictureBox.Image = ImageResources.GetHelpIcon();
         iconPictureBox.Location = new Point(1, 2);
         iconPictureBox.Margin = new Padding(0);
         iconPictureBox.Name = ResourceLookup.vw(1766432485);

@@ -113,9 +113,9 @@ public sealed class MainWindow : Form, IPanelHost
         }
     }
 
-    public void pu(bool value)
+    public void SetOpen(bool open)
     {
-        if (!value)
+        if (!open)
         {
             Close();
         }

@@ -570,7 +570,7 @@ public sealed class OptionsPanel : UserControl
         this.documentOptionThreeCheckBox.Values.Text = ResourceLookup.vw(1766441393);
         this.documentOptionThreeCheckBox.CheckedChanged += new EventHandler(this.OnOptionCheckedChanged);
         this.helpPictureBox.BackColor = Color.Transparent;
-        this.helpPictureBox.Image = (Image)ImageResources.aph();
+        this.helpPictureBox.Image = ImageResources.GetHelpIcon();
         this.helpPictureBox.Location = new Point(550, 538);
         this.helpPictureBox.Margin = new Padding(0);
         this.helpPictureBox.Name = ResourceLookup.vw(1766432485);
@@ -685,21 +685,21 @@ public sealed class OptionsPanel : UserControl
         this.toolTip.InitialDelay = 300;
         this.toolTip.ReshowDelay = 60;
         this.toolTip.Popup += new PopupEventHandler(this.OnToolTipPopup);
-        this.questionIconTwo.Image = (Image)ImageResources.ard();
+        this.questionIconTwo.Image = ImageResources.GetQuestionIcon();
         this.questionIconTwo.Location = new Point(441, 280);
         this.questionIconTwo.Name = ResourceLookup.vw(1766438409);
         this.questionIconTwo.Size = new Size(16, 16);
         this.questionIconTwo.TabIndex = 137;
         this.questionIconTwo.TabStop = false;
         this.questionIconTwo.Visible = false;
-        this.questionIconFour.Image = (Image)ImageResources.ard();
+        this.questionIconFour.Image = ImageResources.GetQuestionIcon();
         this.questionIconFour.Location = new Point(754, 280);
         this.questionIconFour.Name = ResourceLookup.vw(1766438456);
         this.questionIconFour.Size = new Size(16, 16);
         this.questionIconFour.TabIndex = 138;
         this.questionIconFour.TabStop = false;
         this.questionIconFour.Visible = false;
-        this.questionIconThree.Image = (Image)ImageResources.ard();
+        this.questionIconThree.Image = ImageResources.GetQuestionIcon();
         this.questionIconThree.Location = new Point(595, 280);
         this.questionIconThree.Name = ResourceLookup.vw(1766438426);
         this.questionIconThree.Size = new Size(16, 16);
@@ -737,7 +737,7 @@ public sealed class OptionsPanel : UserControl
         this.StatusLabel.TextAlign = ContentAlignment.MiddleCenter;
         base.AutoScaleDimensions = new SizeF(6f, 13f);
         base.AutoScaleMode = AutoScaleMode.Font;
-        this.BackgroundImage = (Image)ImageResources.aml();
+        this.BackgroundImage = ImageResources.GetOptionsBackground();
         base.Controls.Add(this.StatusLabel);
         base.Controls.Add(this.questionIconThree);
         base.Controls.Add(this.questionIconFour);
@@ -816,18 +816,18 @@ public sealed class OptionsPanel : UserControl
     /// </summary>
     public void LoadSettings()
     {
-        this.imageSourceOneCheckBox.Checked = UserSettings.aix();
-        this.imageSourceTwoCheckBox.Checked = UserSettings.aiz();
-        this.imageSourceThreeCheckBox.Checked = UserSettings.aja();
-        this.soundOptionOneCheckBox.Checked = UserSettings.ajb();
-        this.soundOptionTwoCheckBox.Checked = UserSettings.ajc();
-        this.videoOptionOneCheckBox.Checked = UserSettings.ajd();
-        this.videoOptionTwoCheckBox.Checked = UserSettings.aje();
-        this.videoOptionThreeCheckBox.Checked = UserSettings.ajf();
-        this.videoOptionFourCheckBox.Checked = UserSettings.ajg();
-        this.documentOptionOneCheckBox.Checked = UserSettings.ais();
-        this.documentOptionTwoCheckBox.Checked = UserSettings.ait();
-        this.documentOptionThreeCheckBox.Checked = UserSettings.aiu();
+        this.imageSourceOneCheckBox.Checked = UserSettings.GetImageSourceOne();
+        this.imageSourceTwoCheckBox.Checked = UserSettings.GetImageSourceTwo();
+        this.imageSourceThreeCheckBox.Checked = UserSettings.GetImageSourceThree();
+        this.soundOptionOneCheckBox.Checked = UserSettings.GetSoundOptionOne();
+        this.soundOptionTwoCheckBox.Checked = UserSettings.GetSoundOptionTwo();
+        this.videoOptionOneCheckBox.Checked = UserSettings.GetVideoOptionOne();
+        this.videoOptionTwoCheckBox.Checked = UserSettings.GetVideoOptionTwo();
+        this.videoOptionThreeCheckBox.Checked = UserSettings.GetVideoOptionThree();
+        this.videoOptionFourCheckBox.Checked = UserSettings.GetVideoOptionFour();
+        this.documentOptionOneCheckBox.Checked = UserSettings.GetDocumentOptionOne();
+        this.documentOptionTwoCheckBox.Checked = UserSettings.GetDocumentOptionTwo();
+        this.documentOptionThreeCheckBox.Checked = UserSettings.GetDocumentOptionThree();
         // The first column header is gold and the other three white.
         this.ColumnHeaderOne.StateCommon.ShortText.Color1 = Color.Gold;
         this.ColumnHeaderTwo.StateCommon.ShortText.Color1 = Color.White;
@@ -1081,7 +1081,7 @@ public sealed class OptionsPanel : UserControl
     /// </summary>
     private void OnExitClick(object sender, EventArgs e)
     {
-        this.GetPanelHost().pu(false);
+        this.GetPanelHost().SetOpen(false);
     }
 
     /// <summary>
@@ -1106,20 +1106,20 @@ public sealed class OptionsPanel : UserControl
     /// </summary>
     private void OnSaveClick(object sender, EventArgs e)
     {
-        UserSettings.aix(this.imageSourceOneCheckBox.Checked);
-        UserSettings.aiz(this.imageSourceTwoCheckBox.Checked);
-        UserSettings.aja(this.imageSourceThreeCheckBox.Checked);
-        UserSettings.ajb(this.soundOptionOneCheckBox.Checked);
-        UserSettings.ajc(this.soundOptionTwoCheckBox.Checked);
-        UserSettings.ajd(this.videoOptionOneCheckBox.Checked);
-        UserSettings.aje(this.videoOptionTwoCheckBox.Checked);
-        UserSettings.ajf(this.videoOptionThreeCheckBox.Checked);
-        UserSettings.ajg(this.videoOptionFourCheckBox.Checked);
-        UserSettings.ajh(this.documentOptionOneCheckBox.Checked);
-        UserSettings.aji(this.documentOptionTwoCheckBox.Checked);
-        UserSettings.ais(this.documentOptionOneCheckBox.Checked);
-        UserSettings.ait(this.documentOptionTwoCheckBox.Checked);
-        UserSettings.aiu(this.documentOptionThreeCheckBox.Checked);
+        UserSettings.SetImageSourceOne(this.imageSourceOneCheckBox.Checked);
+        UserSettings.SetImageSourceTwo(this.imageSourceTwoCheckBox.Checked);
+        UserSettings.SetImageSourceThree(this.imageSourceThreeCheckBox.Checked);
+        UserSettings.SetSoundOptionOne(this.soundOptionOneCheckBox.Checked);
+        UserSettings.SetSoundOptionTwo(this.soundOptionTwoCheckBox.Checked);
+        UserSettings.SetVideoOptionOne(this.videoOptionOneCheckBox.Checked);
+        UserSettings.SetVideoOptionTwo(this.videoOptionTwoCheckBox.Checked);
+        UserSettings.SetVideoOptionThree(this.videoOptionThreeCheckBox.Checked);
+        UserSettings.SetVideoOptionFour(this.videoOptionFourCheckBox.Checked);
+        UserSettings.SetDocumentOptionOneCopy(this.documentOptionOneCheckBox.Checked);
+        UserSettings.SetDocumentOptionTwoCopy(this.documentOptionTwoCheckBox.Checked);
+        UserSettings.SetDocumentOptionOne(this.documentOptionOneCheckBox.Checked);
+        UserSettings.SetDocumentOptionTwo(this.documentOptionTwoCheckBox.Checked);
+        UserSettings.SetDocumentOptionThree(this.documentOptionThreeCheckBox.Checked);
     }
 
     private void OnColumnHeaderTwoClick(object sender, MouseEventArgs e)

@@ -44,32 +44,33 @@ public static class UserSettings
 
     #region options
 
-    public static bool aix() { return ReadBool("aix", true); }
-    public static void aix(bool value) { WriteBool("aix", value); }
-    public static bool aiz() { return ReadBool("aiz", true); }
-    public static void aiz(bool value) { WriteBool("aiz", value); }
-    public static bool aja() { return ReadBool("aja", true); }
-    public static void aja(bool value) { WriteBool("aja", value); }
-    public static bool ajb() { return ReadBool("ajb", true); }
-    public static void ajb(bool value) { WriteBool("ajb", value); }
-    public static bool ajc() { return ReadBool("ajc", true); }
-    public static void ajc(bool value) { WriteBool("ajc", value); }
-    public static bool ajd() { return ReadBool("ajd", true); }
-    public static void ajd(bool value) { WriteBool("ajd", value); }
-    public static bool aje() { return ReadBool("aje", true); }
-    public static void aje(bool value) { WriteBool("aje", value); }
-    public static bool ajf() { return ReadBool("ajf", true); }
-    public static void ajf(bool value) { WriteBool("ajf", value); }
-    public static bool ajg() { return ReadBool("ajg", true); }
-    public static void ajg(bool value) { WriteBool("ajg", value); }
-    public static void ajh(bool value) { WriteBool("ajh", value); }
-    public static void aji(bool value) { WriteBool("aji", value); }
-    public static bool ais() { return ReadBool("ais", true); }
-    public static void ais(bool value) { WriteBool("ais", value); }
-    public static bool ait() { return ReadBool("ait", true); }
-    public static void ait(bool value) { WriteBool("ait", value); }
-    public static bool aiu() { return ReadBool("aiu", true); }
-    public static void aiu(bool value) { WriteBool("aiu", value); }
+    // The registry value names are the ones the settings are already stored under.
+    public static bool GetImageSourceOne() { return ReadBool("aix", true); }
+    public static void SetImageSourceOne(bool value) { WriteBool("aix", value); }
+    public static bool GetImageSourceTwo() { return ReadBool("aiz", true); }
+    public static void SetImageSourceTwo(bool value) { WriteBool("aiz", value); }
+    public static bool GetImageSourceThree() { return ReadBool("aja", true); }
+    public static void SetImageSourceThree(bool value) { WriteBool("aja", value); }
+    public static bool GetSoundOptionOne() { return ReadBool("ajb", true); }
+    public static void SetSoundOptionOne(bool value) { WriteBool("ajb", value); }
+    public static bool GetSoundOptionTwo() { return ReadBool("ajc", true); }
+    public static void SetSoundOptionTwo(bool value) { WriteBool("ajc", value); }
+    public static bool GetVideoOptionOne() { return ReadBool("ajd", true); }
+    public static void SetVideoOptionOne(bool value) { WriteBool("ajd", value); }
+    public static bool GetVideoOptionTwo() { return ReadBool("aje", true); }
+    public static void SetVideoOptionTwo(bool value) { WriteBool("aje", value); }
+    public static bool GetVideoOptionThree() { return ReadBool("ajf", true); }
+    public static void SetVideoOptionThree(bool value) { WriteBool("ajf", value); }
+    public static bool GetVideoOptionFour() { return ReadBool("ajg", true); }
+    public static void SetVideoOptionFour(bool value) { WriteBool("ajg", value); }
+    public static void SetDocumentOptionOneCopy(bool value) { WriteBool("ajh", value); }
+    public static void SetDocumentOptionTwoCopy(bool value) { WriteBool("aji", value); }
+    public static bool GetDocumentOptionOne() { return ReadBool("ais", true); }
+    public static void SetDocumentOptionOne(bool value) { WriteBool("ais", value); }
+    public static bool GetDocumentOptionTwo() { return ReadBool("ait", true); }
+    public static void SetDocumentOptionTwo(bool value) { WriteBool("ait", value); }
+    public static bool GetDocumentOptionThree() { return ReadBool("aiu", true); }
+    public static void SetDocumentOptionThree(bool value) { WriteBool("aiu", value); }
 
     #endregion
 
