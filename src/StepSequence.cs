@@ -11,7 +11,7 @@ public sealed class StepSequence : Step
 {
     #region variables
 
-    private List<Step> listObjectxFix = new List<Step>
+    private List<Step> steps = new List<Step>
         {
             new InitialStep(),
             new SecondStep(),
@@ -37,7 +37,7 @@ public sealed class StepSequence : Step
     /// </summary>
     public override void Execute(StepContext context)
     {
-        foreach (Step step in listObjectxFix)
+        foreach (Step step in steps)
         {
             step.Execute(context);
         }
