@@ -304,7 +304,7 @@ public sealed class ResultForm : Form
         this.linkSendReport.TabStop = true;
         this.linkSendReport.Text = "Send your comment at the Fernwood Labs website";
         this.linkSendReport.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-        this.linkSendReport.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.KryptonLinkLabel1LinkClicked);
+        this.linkSendReport.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LinkSendReportLinkClicked);
         // 
         // lblForHelp
         // 
@@ -326,7 +326,7 @@ public sealed class ResultForm : Form
         this.btnNo.Name = "btnNo";
         this.btnNo.Size = new System.Drawing.Size(150, 34);
         this.btnNo.TabIndex = 105;
-        this.btnNo.Click += new System.EventHandler(this.lbtnNo_Click);
+        this.btnNo.Click += new System.EventHandler(this.BtnNoClick);
         // 
         // btnYes
         // 
@@ -344,7 +344,7 @@ public sealed class ResultForm : Form
         this.btnClose.Name = "btnClose";
         this.btnClose.Size = new System.Drawing.Size(150, 34);
         this.btnClose.TabIndex = 103;
-        this.btnClose.Click += new System.EventHandler(this.lbtnClose_Click);
+        this.btnClose.Click += new System.EventHandler(this.BtnCloseClick);
         // 
         // lblWarningCompletely
         // 
@@ -560,7 +560,7 @@ public sealed class ResultForm : Form
         Size = BackgroundImage.Size;
     }
 
-    private void lbtnClose_Click(object sender, EventArgs e)
+    private void BtnCloseClick(object sender, EventArgs e)
     {
         SwitchForm(ResultAction.Close);
     }
@@ -574,7 +574,7 @@ public sealed class ResultForm : Form
         Close();
     }
 
-    private void lbtnNo_Click(object sender, EventArgs e)
+    private void BtnNoClick(object sender, EventArgs e)
     {
         SwitchForm(ResultAction.Restore);
     }
@@ -586,7 +586,7 @@ public sealed class ResultForm : Form
         SwitchForm(ResultAction.Yes);
     }
 
-    private void KryptonLinkLabel1LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    private void LinkSendReportLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         SwitchForm(ResultAction.ShareSite);
     }

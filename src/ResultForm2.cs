@@ -24,15 +24,15 @@ public sealed partial class ResultForm2 : Form
     private KryptonWrapLabel noteLabel;
     private ResultAction selectedAction;
 
-    public ResultForm2(int timeSpentTyping)
+    public ResultForm2(int days)
     {
         InitializeComponent();
         continueButton.Text = ResourceStrings.GetResourceText148();
         dismissButton.Text = ResourceStrings.GetResourceText199();
         valueCaptionLabel.Text = ResourceStrings.GetResourceText074();
         moreInfoLinkLabel.Text = ResourceStrings.GetResourceText144();
-        valueLabel.Text = timeSpentTyping.ToString();
-        titleLabel.Text = String.Format(ResourceStrings.GetResourceText142(), timeSpentTyping);
+        valueLabel.Text = days.ToString();
+        titleLabel.Text = String.Format(ResourceStrings.GetResourceText142(), days);
         infoLabel.Text = String.Format(ResourceStrings.GetResourceText149(), LabelSetup.LabelName);
         noteLabel.Text = String.Format(ResourceStrings.GetResourceText143(), LabelSetup.LabelName);
         descriptionLabel.Text = ResourceStrings.GetResourceText150();
@@ -43,24 +43,24 @@ public sealed partial class ResultForm2 : Form
         // Centres the title horizontally using its width at this point. With the 500-wide client
         // and a 194-wide title, X = 250 - 97 = 153. The anchor is cleared first so later layout
         // does not pull the title back to its designer position.
-        titleLabel.Location = new Point(((ClientSize.Width / 2) - (titleLabel.Size.Width / 2)), titleLabel.Location.Y);
+        titleLabel.Location = new Point(ClientSize.Width / 2 - titleLabel.Size.Width / 2, titleLabel.Location.Y);
 
         // A negative value is treated as a failed reading. Its number is replaced with text and
         // shown red, like the high band.
-        if (timeSpentTyping < 0)
+        if (days < 0)
         {
             statusLabel.Text = ResourceStrings.GetResourceText071();
             valueLabel.Text = ResourceStrings.GetResourceText072();
             statusLabel.ForeColor = Color.Red;
             valueLabel.ForeColor = Color.Red;
         }
-        else if (timeSpentTyping < 30)
+        else if (days < 30)
         {
             statusLabel.Text = ResourceStrings.GetResourceText181();
             statusLabel.ForeColor = Color.Green;
             valueLabel.ForeColor = Color.Green;
         }
-        else if (timeSpentTyping < 60)
+        else if (days < 60)
         {
             statusLabel.Text = ResourceStrings.GetResourceText139();
             statusLabel.ForeColor = Color.Orange;
@@ -74,7 +74,7 @@ public sealed partial class ResultForm2 : Form
         }
 
         // The image uses its own cut-offs (20, 40, 60), which are not the colour bands above.
-        UpdateLevelImage(timeSpentTyping);
+        UpdateLevelImage(days);
     }
 
     protected override void Dispose(bool disposing)
@@ -104,7 +104,7 @@ public sealed partial class ResultForm2 : Form
         continueButton = new ContinueButton();
         dismissButton = new DismissButton();
 
-        ((ISupportInitialize)(levelPictureBox)).BeginInit();
+        ((ISupportInitialize)levelPictureBox).BeginInit();
         SuspendLayout();
 
         titleLabel.Location = new Point(32, 3);
@@ -273,25 +273,25 @@ public sealed partial class ResultForm2 : Form
     /// Picks the rating image from the raw value. 0 shows level 0, 20 to 39 shows level 1, 40 to 59
     /// shows level 2, and 60 or more shows level 3.
     /// </summary>
-    private void UpdateLevelImage(int typingTime)
+    private void UpdateLevelImage(int days)
     {
-        if (typingTime < 0)
+        if (days < 0)
         {
             SetLevelImage(5);
         }
-        else if (typingTime == 0)
+        else if (days == 0)
         {
             SetLevelImage(0);
         }
-        else if (typingTime >= 20 && typingTime < 40)
+        else if (days >= 20 && days < 40)
         {
             SetLevelImage(1);
         }
-        else if (typingTime >= 40 && typingTime < 60)
+        else if (days >= 40 && days < 60)
         {
             SetLevelImage(2);
         }
-        else if (typingTime >= 60)
+        else if (days >= 60)
         {
             SetLevelImage(3);
         }
@@ -300,9 +300,9 @@ public sealed partial class ResultForm2 : Form
     /// <summary>
     /// Only indexes 0 to 3 change the image. Any other index keeps the one already shown.
     /// </summary>
-    private void SetLevelImage(int enhancement)
+    private void SetLevelImage(int level)
     {
-        switch (enhancement)
+        switch (level)
         {
             case 0:
             {
@@ -348,8 +348,8 @@ public sealed partial class ResultForm2 : Form
         // Only a left click inside the box from 10 to 26 down and from 452 to 470 across, both in
         // layout units, closes the form, and the caller then reads Close.
         if (e.Button == MouseButtons.Left &&
-            (e.Y > (labelSetup.RelativeY * 10f)) && e.Y < ((labelSetup.RelativeY) * 26f) &&
-            (e.X > (labelSetup.RelativeX * 452f)) && e.X < ((labelSetup.RelativeX) * (470f)))
+            e.Y > labelSetup.RelativeY * 10f && e.Y < labelSetup.RelativeY * 26f &&
+            e.X > labelSetup.RelativeX * 452f && e.X < labelSetup.RelativeX * 470f)
         {
             CloseWith(ResultAction.Close);
         }
