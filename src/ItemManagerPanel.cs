@@ -11,9 +11,9 @@ public sealed class ItemManagerPanel : UserControl
     {
         InitializeComponent();
         titleLabelBackText.Text = ResourceStrings.GetResourceText234();
-        selectedBackBackUp.Text = ResourceStrings.GetResourceText262();
-        noBackButtonBackUp.Text = ResourceStrings.GetResourceText263();
-        yesBackButtonBackUp.Text = ResourceStrings.GetResourceText260();
+        resetTimesButton.Text = ResourceStrings.GetResourceText262();
+        deleteTimeButton.Text = ResourceStrings.GetResourceText263();
+        addTimeButton.Text = ResourceStrings.GetResourceText260();
         titleLabel.Text = ResourceStrings.GetResourceText265();
     }
 
@@ -43,7 +43,7 @@ public sealed class ItemManagerPanel : UserControl
     private void InitializeComponent()
     {
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ItemManagerPanel));
-        this.lsrbItemViewListDetailBackUp = new ComponentFactory.Krypton.Toolkit.KryptonListBox();
+        this.timesListBox = new ComponentFactory.Krypton.Toolkit.KryptonListBox();
         this.titleLabel = new ComponentFactory.Krypton.Toolkit.KryptonWrapLabel();
         this.FirstTabLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
         this.FourthTabLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
@@ -54,24 +54,24 @@ public sealed class ItemManagerPanel : UserControl
         this.deleteBackUpAfter60DayCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
         this.backIcon = new System.Windows.Forms.PictureBox();
         this.backLabel = new ComponentFactory.Krypton.Toolkit.KryptonLinkLabel();
-        this.noBackButtonBackUp = new ActionButton();
-        this.yesBackButtonBackUp = new ActionButton();
-        this.selectedBackBackUp = new ActionButton();
+        this.deleteTimeButton = new ActionButton();
+        this.addTimeButton = new ActionButton();
+        this.resetTimesButton = new ActionButton();
         this.titleLabelBackText = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
         this.CaptionLabel = new System.Windows.Forms.Label();
         ((System.ComponentModel.ISupportInitialize)(this.backIcon)).BeginInit();
         this.SuspendLayout();
         // 
-        // lsrbItemViewListDetailBackUp
+        // timesListBox
         // 
-        this.lsrbItemViewListDetailBackUp.Location = new System.Drawing.Point(154, 189);
-        this.lsrbItemViewListDetailBackUp.Name = "lsrbItemViewListDetailBackUp";
-        this.lsrbItemViewListDetailBackUp.Size = new System.Drawing.Size(603, 196);
-        this.lsrbItemViewListDetailBackUp.StateCommon.Border.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.False;
-        this.lsrbItemViewListDetailBackUp.StateCommon.Border.DrawBorders = ((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders)((((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Top | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Bottom) 
+        this.timesListBox.Location = new System.Drawing.Point(154, 189);
+        this.timesListBox.Name = "lsrbItemViewListDetailBackUp";
+        this.timesListBox.Size = new System.Drawing.Size(603, 196);
+        this.timesListBox.StateCommon.Border.Draw = ComponentFactory.Krypton.Toolkit.InheritBool.False;
+        this.timesListBox.StateCommon.Border.DrawBorders = ((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders)((((ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Top | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Bottom) 
                     | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left) 
                     | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)));
-        this.lsrbItemViewListDetailBackUp.TabIndex = 0;
+        this.timesListBox.TabIndex = 0;
         // 
         // titleLabel
         // 
@@ -194,7 +194,7 @@ public sealed class ItemManagerPanel : UserControl
         // backIcon
         // 
         this.backIcon.BackColor = System.Drawing.Color.Transparent;
-        this.backIcon.Image = ((System.Drawing.Image)(ImageResources.GetBackIcon()));
+        this.backIcon.Image = ImageResources.GetBackIcon();
         this.backIcon.Location = new System.Drawing.Point(550, 538);
         this.backIcon.Margin = new System.Windows.Forms.Padding(0);
         this.backIcon.Name = "backIcon";
@@ -218,35 +218,35 @@ public sealed class ItemManagerPanel : UserControl
         this.backLabel.Values.Text = ResourceStrings.GetResourceText021();
         this.backLabel.LinkClicked += new System.EventHandler(this.BackLabel_LinkClicked);
         // 
-        // noBackButtonBackUp
+        // deleteTimeButton
         // 
-        this.noBackButtonBackUp.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.noBackButtonBackUp.Location = new System.Drawing.Point(625, 470);
-        this.noBackButtonBackUp.Name = "noBackButtonBackUp";
-        this.noBackButtonBackUp.Size = new System.Drawing.Size(136, 31);
-        this.noBackButtonBackUp.TabIndex = 125;
-        this.noBackButtonBackUp.SetForeColor(System.Drawing.Color.White);
-        this.noBackButtonBackUp.AddClickHandler(new System.EventHandler(this.NoBackButtonBackUp_Click));
+        this.deleteTimeButton.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.deleteTimeButton.Location = new System.Drawing.Point(625, 470);
+        this.deleteTimeButton.Name = "noBackButtonBackUp";
+        this.deleteTimeButton.Size = new System.Drawing.Size(136, 31);
+        this.deleteTimeButton.TabIndex = 125;
+        this.deleteTimeButton.SetForeColor(System.Drawing.Color.White);
+        this.deleteTimeButton.AddClickHandler(new System.EventHandler(this.DeleteTimeButton_Click));
         // 
-        // yesBackButtonBackUp
+        // addTimeButton
         // 
-        this.yesBackButtonBackUp.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.yesBackButtonBackUp.Location = new System.Drawing.Point(470, 470);
-        this.yesBackButtonBackUp.Name = "yesBackButtonBackUp";
-        this.yesBackButtonBackUp.Size = new System.Drawing.Size(136, 31);
-        this.yesBackButtonBackUp.TabIndex = 124;
-        this.yesBackButtonBackUp.SetForeColor(System.Drawing.Color.White);
-        this.yesBackButtonBackUp.AddClickHandler(new System.EventHandler(this.YesBackButtonBackUp_Click));
+        this.addTimeButton.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.addTimeButton.Location = new System.Drawing.Point(470, 470);
+        this.addTimeButton.Name = "yesBackButtonBackUp";
+        this.addTimeButton.Size = new System.Drawing.Size(136, 31);
+        this.addTimeButton.TabIndex = 124;
+        this.addTimeButton.SetForeColor(System.Drawing.Color.White);
+        this.addTimeButton.AddClickHandler(new System.EventHandler(this.AddTimeButton_Click));
         // 
-        // selectedBackBackUp
+        // resetTimesButton
         // 
-        this.selectedBackBackUp.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-        this.selectedBackBackUp.Location = new System.Drawing.Point(148, 470);
-        this.selectedBackBackUp.Name = "selectedBackBackUp";
-        this.selectedBackBackUp.Size = new System.Drawing.Size(136, 31);
-        this.selectedBackBackUp.TabIndex = 123;
-        this.selectedBackBackUp.SetForeColor(System.Drawing.Color.White);
-        this.selectedBackBackUp.AddClickHandler(new System.EventHandler(this.SelectedBackBackUp_MouseClick));
+        this.resetTimesButton.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.resetTimesButton.Location = new System.Drawing.Point(148, 470);
+        this.resetTimesButton.Name = "selectedBackBackUp";
+        this.resetTimesButton.Size = new System.Drawing.Size(136, 31);
+        this.resetTimesButton.TabIndex = 123;
+        this.resetTimesButton.SetForeColor(System.Drawing.Color.White);
+        this.resetTimesButton.AddClickHandler(new System.EventHandler(this.ResetTimesButton_Click));
         // 
         // titleLabelBackText
         // 
@@ -275,12 +275,12 @@ public sealed class ItemManagerPanel : UserControl
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-        this.BackgroundImage = ((System.Drawing.Image)(ImageResources.GetPanelBackground()));
+        this.BackgroundImage = ImageResources.GetPanelBackground();
         this.Controls.Add(this.CaptionLabel);
         this.Controls.Add(this.titleLabelBackText);
-        this.Controls.Add(this.noBackButtonBackUp);
-        this.Controls.Add(this.yesBackButtonBackUp);
-        this.Controls.Add(this.selectedBackBackUp);
+        this.Controls.Add(this.deleteTimeButton);
+        this.Controls.Add(this.addTimeButton);
+        this.Controls.Add(this.resetTimesButton);
         this.Controls.Add(this.backIcon);
         this.Controls.Add(this.backLabel);
         this.Controls.Add(this.deleteBackUpAfter60DayCheckBox);
@@ -291,7 +291,7 @@ public sealed class ItemManagerPanel : UserControl
         this.Controls.Add(this.SecondTabLabel);
         this.Controls.Add(this.FirstTabLabel);
         this.Controls.Add(this.titleLabel);
-        this.Controls.Add(this.lsrbItemViewListDetailBackUp);
+        this.Controls.Add(this.timesListBox);
         this.DoubleBuffered = true;
         this.Name = "ItemManagerPanel";
         this.Size = new System.Drawing.Size(800, 567);
@@ -303,7 +303,7 @@ public sealed class ItemManagerPanel : UserControl
     }
     private IContainer components;
 
-    private KryptonListBox lsrbItemViewListDetailBackUp;
+    private KryptonListBox timesListBox;
 
     private KryptonWrapLabel titleLabel;
 
@@ -325,11 +325,11 @@ public sealed class ItemManagerPanel : UserControl
 
     private KryptonLinkLabel backLabel;
 
-    private ActionButton noBackButtonBackUp;
+    private ActionButton deleteTimeButton;
 
-    private ActionButton yesBackButtonBackUp;
+    private ActionButton addTimeButton;
 
-    private ActionButton selectedBackBackUp;
+    private ActionButton resetTimesButton;
 
     private KryptonLabel titleLabelBackText;
 
@@ -355,22 +355,22 @@ public sealed class ItemManagerPanel : UserControl
 
     private void ItemManagerPanel_MouseClick(object sender, MouseEventArgs e)
     {
-        // Only left clicks in the tab row count here. 0x7F..0x98 is y 127 to 151, inside the tab
+        // Only left clicks in the tab row, y 127 to 151, count here: inside the tab
         // labels placed at y 127 with height 25. Any other click goes to the host.
-        if (e.Button == MouseButtons.Left && e.Y >= 0x7F && e.Y < 0x98)
+        if (e.Button == MouseButtons.Left && e.Y >= 127 && e.Y < 152)
         {
             // Each X range covers about one tab column: 151–302, 305–456 and 610–762. The panel
             // only gets the click where no child label covers the point.
-            if (e.X > 0x97 && e.X < 0x12f)
+            if (e.X > 151 && e.X < 303)
             {
                 GetHost().ShowPage(PageKind.DeleteBackUp);
             }
-            if (e.X > 0x130 && e.X < 0x1c9)
+            if (e.X > 304 && e.X < 457)
             {
                 GetHost().ShowPage(PageKind.ViewBackUp);
                 return;
             }
-            if (e.X > 0x261 && e.X < 0x2fb)
+            if (e.X > 609 && e.X < 763)
             {
                 GetHost().ShowPage(PageKind.DeleteBackUpAll);
             }
@@ -398,7 +398,7 @@ public sealed class ItemManagerPanel : UserControl
 
     private void LoadTimesToClean()
     {
-        lsrbItemViewListDetailBackUp.Items.Clear();
+        timesListBox.Items.Clear();
         string timesToClean = UserSettings.GetTimesToClean();
         // RemoveEmptyEntries makes an empty stored string give an empty list, and repeated
         // separators add no blank rows.
@@ -406,11 +406,11 @@ public sealed class ItemManagerPanel : UserControl
         foreach (string time in times)
         {
             KryptonListItem item = new KryptonListItem(time);
-            lsrbItemViewListDetailBackUp.Items.Add(item);
+            timesListBox.Items.Add(item);
         }
     }
 
-    private void YesBackButtonBackUp_Click(object sender, EventArgs e)
+    private void AddTimeButton_Click(object sender, EventArgs e)
     {
         using (AddItemDialog dialog = new AddItemDialog())
         {
@@ -420,13 +420,13 @@ public sealed class ItemManagerPanel : UserControl
         RefreshState();
     }
 
-    private void NoBackButtonBackUp_Click(object sender, EventArgs e)
+    private void DeleteTimeButton_Click(object sender, EventArgs e)
     {
         // An empty list does nothing and shows no message.
-        if (lsrbItemViewListDetailBackUp.Items.Count == 0)
+        if (timesListBox.Items.Count == 0)
             return;
 
-        if (lsrbItemViewListDetailBackUp.SelectedItems.Count == 0)
+        if (timesListBox.SelectedItems.Count == 0)
         {
             KryptonMessageBox.Show("Please choose a time to delete.", LabelSetup.LabelName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
@@ -436,11 +436,11 @@ public sealed class ItemManagerPanel : UserControl
             return;
 
         // Removal goes by the item's text, the same string LoadTimesToClean put into the list.
-        UserSettings.RemoveTimeInList((lsrbItemViewListDetailBackUp.SelectedItem as KryptonListItem).ShortText);
+        UserSettings.RemoveTimeInList((timesListBox.SelectedItem as KryptonListItem).ShortText);
         RefreshState();
     }
 
-    private void SelectedBackBackUp_MouseClick(object sender, EventArgs e)
+    private void ResetTimesButton_Click(object sender, EventArgs e)
     {
         UserSettings.ResetTimesToClean();
         // Only the list is reloaded. The checkboxes and tab colours keep their current state.

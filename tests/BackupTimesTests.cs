@@ -8,7 +8,7 @@ public class BackupTimesTests
 {
     private static string[] Listed(ItemManagerPanel panel)
     {
-        return Ui.Get<KryptonListBox>(panel, "lsrbItemViewListDetailBackUp").Items.Cast<KryptonListItem>().Select(i => i.ShortText).ToArray();
+        return Ui.Get<KryptonListBox>(panel, "timesListBox").Items.Cast<KryptonListItem>().Select(i => i.ShortText).ToArray();
     }
 
     private static void AddTime(ItemManagerPanel panel, int hour, int minute)
@@ -18,7 +18,7 @@ public class BackupTimesTests
             Ui.Get<DateTimePicker>(dialog, "timePicker").Value = DateTime.Today.AddHours(hour).AddMinutes(minute);
             Ui.Get<Button>(dialog, "okButton").PerformClick();
         });
-        Ui.Get<ActionButton>(panel, "yesBackButtonBackUp").PerformClick();
+        Ui.Get<ActionButton>(panel, "addTimeButton").PerformClick();
     }
 
     [Fact]
@@ -33,13 +33,13 @@ public class BackupTimesTests
             AddTime(panel, 21, 5);
             Assert.Equal(new[] { "08:30", "21:05" }, Listed(panel));
 
-            Ui.Get<KryptonListBox>(panel, "lsrbItemViewListDetailBackUp").SelectedIndex = 0;
+            Ui.Get<KryptonListBox>(panel, "timesListBox").SelectedIndex = 0;
             Ui.Answer("MessageBoxForm", box => box.DialogResult = DialogResult.Yes);
-            Ui.Get<ActionButton>(panel, "noBackButtonBackUp").PerformClick();
+            Ui.Get<ActionButton>(panel, "deleteTimeButton").PerformClick();
             Assert.Equal(new[] { "21:05" }, Listed(panel));
             Assert.Equal(new[] { "21:05" }, Listed(RestartedPanel()));
 
-            Ui.Get<ActionButton>(panel, "selectedBackBackUp").PerformClick();
+            Ui.Get<ActionButton>(panel, "resetTimesButton").PerformClick();
             Assert.Empty(Listed(panel));
             Assert.Equal(string.Empty, UserSettings.GetTimesToClean());
         }
@@ -60,7 +60,7 @@ public class BackupTimesTests
                 message = Ui.Get<string>(box, "msgbox_text");
                 box.Close();
             });
-            Ui.Get<ActionButton>(panel, "noBackButtonBackUp").PerformClick();
+            Ui.Get<ActionButton>(panel, "deleteTimeButton").PerformClick();
             Assert.Equal("Please choose a time to delete.", message);
             Assert.Equal(new[] { "07:00" }, Listed(panel));
         }
