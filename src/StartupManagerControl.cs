@@ -30,17 +30,17 @@ public sealed partial class StartupManagerControl : UserControl
     private PictureBox pbHelpTip;
     private KryptonLinkLabel lblgoogle;
     private KryptonLabel lblemptyGoogle;
-    private System.Windows.Forms.Label lblCompanyTitle;
-    private System.Windows.Forms.Label lblLegalCopyrightTitle;
-    private System.Windows.Forms.Label lblTrademarkTitle;
-    private System.Windows.Forms.Label lblFileDescriptionTitle;
-    private System.Windows.Forms.Label lblFileVersionTitle;
+    private System.Windows.Forms.Label lblCommentValue;
     private System.Windows.Forms.Label lblCommentTitle;
-    private System.Windows.Forms.Label lblOriginalFileNameTitle;
     private System.Windows.Forms.Label lblLegalTrademarkTitle;
-    private System.Windows.Forms.Label lblCompanyValue;
+    private System.Windows.Forms.Label lblLegalTrademarkValue;
+    private System.Windows.Forms.Label lblOriginalFileNameTitle;
+    private System.Windows.Forms.Label lblLegalCopyrightTitle;
+    private System.Windows.Forms.Label lblFileVersionTitle;
+    private System.Windows.Forms.Label lblFileDescriptionTitle;
+    private System.Windows.Forms.Label lblOriginalFileNameValue;
     private System.Windows.Forms.Label lblLegalCopyrightValue;
-    private System.Windows.Forms.Label lblTrademarkValue;
+    private System.Windows.Forms.Label lblFileVersionValue;
     private System.Windows.Forms.Label lblFileDescriptionValue;
     private ApplyButton btnAdvance;
     private ListView lvProgramsFound;
@@ -107,17 +107,17 @@ public sealed partial class StartupManagerControl : UserControl
         this.pbHelpTip = new System.Windows.Forms.PictureBox();
         this.lblgoogle = new ComponentFactory.Krypton.Toolkit.KryptonLinkLabel();
         this.lblemptyGoogle = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-        this.lblCompanyTitle = new System.Windows.Forms.Label();
-        this.lblLegalCopyrightTitle = new System.Windows.Forms.Label();
-        this.lblTrademarkTitle = new System.Windows.Forms.Label();
-        this.lblFileDescriptionTitle = new System.Windows.Forms.Label();
-        this.lblFileVersionTitle = new System.Windows.Forms.Label();
+        this.lblCommentValue = new System.Windows.Forms.Label();
         this.lblCommentTitle = new System.Windows.Forms.Label();
-        this.lblOriginalFileNameTitle = new System.Windows.Forms.Label();
         this.lblLegalTrademarkTitle = new System.Windows.Forms.Label();
-        this.lblCompanyValue = new System.Windows.Forms.Label();
+        this.lblLegalTrademarkValue = new System.Windows.Forms.Label();
+        this.lblOriginalFileNameTitle = new System.Windows.Forms.Label();
+        this.lblLegalCopyrightTitle = new System.Windows.Forms.Label();
+        this.lblFileVersionTitle = new System.Windows.Forms.Label();
+        this.lblFileDescriptionTitle = new System.Windows.Forms.Label();
+        this.lblOriginalFileNameValue = new System.Windows.Forms.Label();
         this.lblLegalCopyrightValue = new System.Windows.Forms.Label();
-        this.lblTrademarkValue = new System.Windows.Forms.Label();
+        this.lblFileVersionValue = new System.Windows.Forms.Label();
         this.lblFileDescriptionValue = new System.Windows.Forms.Label();
         this.btnAdvance = new ApplyButton();
         this.lvProgramsFound = new System.Windows.Forms.ListView();
@@ -177,106 +177,106 @@ public sealed partial class StartupManagerControl : UserControl
         this.lblemptyGoogle.TabIndex = 124;
         this.lblemptyGoogle.Values.Text = "Programs Found";
         // 
-        // lblCompanyTitle
+        // lblCommentValue
         // 
-        this.lblCompanyTitle.BackColor = System.Drawing.Color.Transparent;
-        this.lblCompanyTitle.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.lblCompanyTitle.ForeColor = System.Drawing.Color.Black;
-        this.lblCompanyTitle.Location = new System.Drawing.Point(246, 493);
-        this.lblCompanyTitle.Name = "lblCompanyTitle";
-        this.lblCompanyTitle.Size = new System.Drawing.Size(375, 15);
-        this.lblCompanyTitle.TabIndex = 136;
-        this.lblCompanyTitle.Text = "Not Avaliable";
-        this.lblCompanyTitle.Visible = false;
-        // 
-        // lblLegalCopyrightTitle
-        // 
-        this.lblLegalCopyrightTitle.BackColor = System.Drawing.Color.Transparent;
-        this.lblLegalCopyrightTitle.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.lblLegalCopyrightTitle.ForeColor = System.Drawing.Color.Black;
-        this.lblLegalCopyrightTitle.Location = new System.Drawing.Point(153, 493);
-        this.lblLegalCopyrightTitle.Name = "lblLegalCopyrightTitle";
-        this.lblLegalCopyrightTitle.Size = new System.Drawing.Size(82, 15);
-        this.lblLegalCopyrightTitle.TabIndex = 135;
-        this.lblLegalCopyrightTitle.Text = "Comment:";
-        this.lblLegalCopyrightTitle.Visible = false;
-        // 
-        // lblTrademarkTitle
-        // 
-        this.lblTrademarkTitle.BackColor = System.Drawing.Color.Transparent;
-        this.lblTrademarkTitle.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.lblTrademarkTitle.ForeColor = System.Drawing.Color.Black;
-        this.lblTrademarkTitle.Location = new System.Drawing.Point(153, 413);
-        this.lblTrademarkTitle.Name = "lblTrademarkTitle";
-        this.lblTrademarkTitle.Size = new System.Drawing.Size(82, 15);
-        this.lblTrademarkTitle.TabIndex = 134;
-        this.lblTrademarkTitle.Text = "Legal Trademark:";
-        // 
-        // lblFileDescriptionTitle
-        // 
-        this.lblFileDescriptionTitle.BackColor = System.Drawing.Color.Transparent;
-        this.lblFileDescriptionTitle.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.lblFileDescriptionTitle.ForeColor = System.Drawing.Color.Black;
-        this.lblFileDescriptionTitle.Location = new System.Drawing.Point(246, 413);
-        this.lblFileDescriptionTitle.Name = "lblFileDescriptionTitle";
-        this.lblFileDescriptionTitle.Size = new System.Drawing.Size(375, 15);
-        this.lblFileDescriptionTitle.TabIndex = 133;
-        this.lblFileDescriptionTitle.Text = "Not Avaliable";
-        // 
-        // lblFileVersionTitle
-        // 
-        this.lblFileVersionTitle.BackColor = System.Drawing.Color.Transparent;
-        this.lblFileVersionTitle.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.lblFileVersionTitle.ForeColor = System.Drawing.Color.Black;
-        this.lblFileVersionTitle.Location = new System.Drawing.Point(153, 473);
-        this.lblFileVersionTitle.Name = "lblFileVersionTitle";
-        this.lblFileVersionTitle.Size = new System.Drawing.Size(82, 15);
-        this.lblFileVersionTitle.TabIndex = 132;
-        this.lblFileVersionTitle.Text = "Original Name:";
+        this.lblCommentValue.BackColor = System.Drawing.Color.Transparent;
+        this.lblCommentValue.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.lblCommentValue.ForeColor = System.Drawing.Color.Black;
+        this.lblCommentValue.Location = new System.Drawing.Point(246, 493);
+        this.lblCommentValue.Name = "lblCommentValue";
+        this.lblCommentValue.Size = new System.Drawing.Size(375, 15);
+        this.lblCommentValue.TabIndex = 136;
+        this.lblCommentValue.Text = "Not Avaliable";
+        this.lblCommentValue.Visible = false;
         // 
         // lblCommentTitle
         // 
         this.lblCommentTitle.BackColor = System.Drawing.Color.Transparent;
         this.lblCommentTitle.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
         this.lblCommentTitle.ForeColor = System.Drawing.Color.Black;
-        this.lblCommentTitle.Location = new System.Drawing.Point(153, 453);
+        this.lblCommentTitle.Location = new System.Drawing.Point(153, 493);
         this.lblCommentTitle.Name = "lblCommentTitle";
         this.lblCommentTitle.Size = new System.Drawing.Size(82, 15);
-        this.lblCommentTitle.TabIndex = 131;
-        this.lblCommentTitle.Text = "Legal Copyright:";
-        // 
-        // lblOriginalFileNameTitle
-        // 
-        this.lblOriginalFileNameTitle.BackColor = System.Drawing.Color.Transparent;
-        this.lblOriginalFileNameTitle.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.lblOriginalFileNameTitle.ForeColor = System.Drawing.Color.Black;
-        this.lblOriginalFileNameTitle.Location = new System.Drawing.Point(153, 433);
-        this.lblOriginalFileNameTitle.Name = "lblOriginalFileNameTitle";
-        this.lblOriginalFileNameTitle.Size = new System.Drawing.Size(82, 15);
-        this.lblOriginalFileNameTitle.TabIndex = 130;
-        this.lblOriginalFileNameTitle.Text = "File Version:";
+        this.lblCommentTitle.TabIndex = 135;
+        this.lblCommentTitle.Text = "Comment:";
+        this.lblCommentTitle.Visible = false;
         // 
         // lblLegalTrademarkTitle
         // 
         this.lblLegalTrademarkTitle.BackColor = System.Drawing.Color.Transparent;
         this.lblLegalTrademarkTitle.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
         this.lblLegalTrademarkTitle.ForeColor = System.Drawing.Color.Black;
-        this.lblLegalTrademarkTitle.Location = new System.Drawing.Point(153, 395);
+        this.lblLegalTrademarkTitle.Location = new System.Drawing.Point(153, 413);
         this.lblLegalTrademarkTitle.Name = "lblLegalTrademarkTitle";
         this.lblLegalTrademarkTitle.Size = new System.Drawing.Size(82, 15);
-        this.lblLegalTrademarkTitle.TabIndex = 129;
-        this.lblLegalTrademarkTitle.Text = "File Description:";
+        this.lblLegalTrademarkTitle.TabIndex = 134;
+        this.lblLegalTrademarkTitle.Text = "Legal Trademark:";
         // 
-        // lblCompanyValue
+        // lblLegalTrademarkValue
         // 
-        this.lblCompanyValue.BackColor = System.Drawing.Color.Transparent;
-        this.lblCompanyValue.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.lblCompanyValue.ForeColor = System.Drawing.Color.Black;
-        this.lblCompanyValue.Location = new System.Drawing.Point(246, 473);
-        this.lblCompanyValue.Name = "lblCompanyValue";
-        this.lblCompanyValue.Size = new System.Drawing.Size(375, 15);
-        this.lblCompanyValue.TabIndex = 128;
-        this.lblCompanyValue.Text = "Not Avaliable";
+        this.lblLegalTrademarkValue.BackColor = System.Drawing.Color.Transparent;
+        this.lblLegalTrademarkValue.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.lblLegalTrademarkValue.ForeColor = System.Drawing.Color.Black;
+        this.lblLegalTrademarkValue.Location = new System.Drawing.Point(246, 413);
+        this.lblLegalTrademarkValue.Name = "lblLegalTrademarkValue";
+        this.lblLegalTrademarkValue.Size = new System.Drawing.Size(375, 15);
+        this.lblLegalTrademarkValue.TabIndex = 133;
+        this.lblLegalTrademarkValue.Text = "Not Avaliable";
+        // 
+        // lblOriginalFileNameTitle
+        // 
+        this.lblOriginalFileNameTitle.BackColor = System.Drawing.Color.Transparent;
+        this.lblOriginalFileNameTitle.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.lblOriginalFileNameTitle.ForeColor = System.Drawing.Color.Black;
+        this.lblOriginalFileNameTitle.Location = new System.Drawing.Point(153, 473);
+        this.lblOriginalFileNameTitle.Name = "lblOriginalFileNameTitle";
+        this.lblOriginalFileNameTitle.Size = new System.Drawing.Size(82, 15);
+        this.lblOriginalFileNameTitle.TabIndex = 132;
+        this.lblOriginalFileNameTitle.Text = "Original Name:";
+        // 
+        // lblLegalCopyrightTitle
+        // 
+        this.lblLegalCopyrightTitle.BackColor = System.Drawing.Color.Transparent;
+        this.lblLegalCopyrightTitle.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.lblLegalCopyrightTitle.ForeColor = System.Drawing.Color.Black;
+        this.lblLegalCopyrightTitle.Location = new System.Drawing.Point(153, 453);
+        this.lblLegalCopyrightTitle.Name = "lblLegalCopyrightTitle";
+        this.lblLegalCopyrightTitle.Size = new System.Drawing.Size(82, 15);
+        this.lblLegalCopyrightTitle.TabIndex = 131;
+        this.lblLegalCopyrightTitle.Text = "Legal Copyright:";
+        // 
+        // lblFileVersionTitle
+        // 
+        this.lblFileVersionTitle.BackColor = System.Drawing.Color.Transparent;
+        this.lblFileVersionTitle.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.lblFileVersionTitle.ForeColor = System.Drawing.Color.Black;
+        this.lblFileVersionTitle.Location = new System.Drawing.Point(153, 433);
+        this.lblFileVersionTitle.Name = "lblFileVersionTitle";
+        this.lblFileVersionTitle.Size = new System.Drawing.Size(82, 15);
+        this.lblFileVersionTitle.TabIndex = 130;
+        this.lblFileVersionTitle.Text = "File Version:";
+        // 
+        // lblFileDescriptionTitle
+        // 
+        this.lblFileDescriptionTitle.BackColor = System.Drawing.Color.Transparent;
+        this.lblFileDescriptionTitle.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.lblFileDescriptionTitle.ForeColor = System.Drawing.Color.Black;
+        this.lblFileDescriptionTitle.Location = new System.Drawing.Point(153, 395);
+        this.lblFileDescriptionTitle.Name = "lblFileDescriptionTitle";
+        this.lblFileDescriptionTitle.Size = new System.Drawing.Size(82, 15);
+        this.lblFileDescriptionTitle.TabIndex = 129;
+        this.lblFileDescriptionTitle.Text = "File Description:";
+        // 
+        // lblOriginalFileNameValue
+        // 
+        this.lblOriginalFileNameValue.BackColor = System.Drawing.Color.Transparent;
+        this.lblOriginalFileNameValue.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.lblOriginalFileNameValue.ForeColor = System.Drawing.Color.Black;
+        this.lblOriginalFileNameValue.Location = new System.Drawing.Point(246, 473);
+        this.lblOriginalFileNameValue.Name = "lblOriginalFileNameValue";
+        this.lblOriginalFileNameValue.Size = new System.Drawing.Size(375, 15);
+        this.lblOriginalFileNameValue.TabIndex = 128;
+        this.lblOriginalFileNameValue.Text = "Not Avaliable";
         // 
         // lblLegalCopyrightValue
         // 
@@ -289,16 +289,16 @@ public sealed partial class StartupManagerControl : UserControl
         this.lblLegalCopyrightValue.TabIndex = 127;
         this.lblLegalCopyrightValue.Text = "Not Avaliable";
         // 
-        // lblTrademarkValue
+        // lblFileVersionValue
         // 
-        this.lblTrademarkValue.BackColor = System.Drawing.Color.Transparent;
-        this.lblTrademarkValue.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-        this.lblTrademarkValue.ForeColor = System.Drawing.Color.Black;
-        this.lblTrademarkValue.Location = new System.Drawing.Point(246, 433);
-        this.lblTrademarkValue.Name = "lblTrademarkValue";
-        this.lblTrademarkValue.Size = new System.Drawing.Size(375, 15);
-        this.lblTrademarkValue.TabIndex = 126;
-        this.lblTrademarkValue.Text = "Not Avaliable";
+        this.lblFileVersionValue.BackColor = System.Drawing.Color.Transparent;
+        this.lblFileVersionValue.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+        this.lblFileVersionValue.ForeColor = System.Drawing.Color.Black;
+        this.lblFileVersionValue.Location = new System.Drawing.Point(246, 433);
+        this.lblFileVersionValue.Name = "lblFileVersionValue";
+        this.lblFileVersionValue.Size = new System.Drawing.Size(375, 15);
+        this.lblFileVersionValue.TabIndex = 126;
+        this.lblFileVersionValue.Text = "Not Avaliable";
         // 
         // lblFileDescriptionValue
         // 
@@ -392,17 +392,17 @@ public sealed partial class StartupManagerControl : UserControl
         this.Controls.Add(this.HeaderLabel);
         this.Controls.Add(this.lvProgramsFound);
         this.Controls.Add(this.btnAdvance);
-        this.Controls.Add(this.lblCompanyTitle);
-        this.Controls.Add(this.lblLegalCopyrightTitle);
-        this.Controls.Add(this.lblTrademarkTitle);
-        this.Controls.Add(this.lblFileDescriptionTitle);
-        this.Controls.Add(this.lblFileVersionTitle);
+        this.Controls.Add(this.lblCommentValue);
         this.Controls.Add(this.lblCommentTitle);
-        this.Controls.Add(this.lblOriginalFileNameTitle);
         this.Controls.Add(this.lblLegalTrademarkTitle);
-        this.Controls.Add(this.lblCompanyValue);
+        this.Controls.Add(this.lblLegalTrademarkValue);
+        this.Controls.Add(this.lblOriginalFileNameTitle);
+        this.Controls.Add(this.lblLegalCopyrightTitle);
+        this.Controls.Add(this.lblFileVersionTitle);
+        this.Controls.Add(this.lblFileDescriptionTitle);
+        this.Controls.Add(this.lblOriginalFileNameValue);
         this.Controls.Add(this.lblLegalCopyrightValue);
-        this.Controls.Add(this.lblTrademarkValue);
+        this.Controls.Add(this.lblFileVersionValue);
         this.Controls.Add(this.lblFileDescriptionValue);
         this.Controls.Add(this.lblemptyGoogle);
         this.Controls.Add(this.pbHelpTip);
@@ -657,13 +657,13 @@ public sealed partial class StartupManagerControl : UserControl
                 if (strFilePath.Contains(Strings.strTaskScheduler()))
                 {
                     lblFileDescriptionValue.Text = string.Empty;
-                    lblFileDescriptionTitle.Text = string.Empty;
-                    lblTrademarkValue.Text = string.Empty;
+                    lblLegalTrademarkValue.Text = string.Empty;
+                    lblFileVersionValue.Text = string.Empty;
                     lblLegalCopyrightValue.Text = string.Empty;
-                    lblCompanyValue.Text = strOriginalPath;
-                    lblCompanyTitle.Visible = false;
-                    lblLegalCopyrightTitle.Visible = false;
-                    lblCompanyTitle.Text = string.Empty;
+                    lblOriginalFileNameValue.Text = strOriginalPath;
+                    lblCommentValue.Visible = false;
+                    lblCommentTitle.Visible = false;
+                    lblCommentValue.Text = string.Empty;
 
                 }
                 //
@@ -681,20 +681,20 @@ public sealed partial class StartupManagerControl : UserControl
                         //
                         FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(itemFile.GetPathExecutableFile());
                         lblFileDescriptionValue.Text = versionInfo.FileDescription;
-                        lblFileDescriptionTitle.Text = versionInfo.LegalTrademarks;
-                        lblTrademarkValue.Text = versionInfo.FileVersion;
+                        lblLegalTrademarkValue.Text = versionInfo.LegalTrademarks;
+                        lblFileVersionValue.Text = versionInfo.FileVersion;
                         lblLegalCopyrightValue.Text = versionInfo.LegalCopyright;
-                        lblCompanyValue.Text = itemFile.GetPathExecutableFile();
+                        lblOriginalFileNameValue.Text = itemFile.GetPathExecutableFile();
                         if (string.IsNullOrEmpty(itemFile.GetPathArgument()))
                         {
-                            lblLegalCopyrightTitle.Visible = false;
-                            lblCompanyTitle.Visible = false;
+                            lblCommentTitle.Visible = false;
+                            lblCommentValue.Visible = false;
                         }
                         else
                         {
-                            lblCompanyTitle.Visible = true;
-                            lblLegalCopyrightTitle.Visible = true;
-                            lblCompanyTitle.Text = itemFile.GetPathArgument();
+                            lblCommentValue.Visible = true;
+                            lblCommentTitle.Visible = true;
+                            lblCommentValue.Text = itemFile.GetPathArgument();
                         }
                     }
                 }
@@ -705,13 +705,13 @@ public sealed partial class StartupManagerControl : UserControl
                     //
                     FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(strFilePath);
                     lblFileDescriptionValue.Text = versionInfo.FileDescription;
-                    lblFileDescriptionTitle.Text = versionInfo.LegalTrademarks;
-                    lblTrademarkValue.Text = versionInfo.FileVersion;
+                    lblLegalTrademarkValue.Text = versionInfo.LegalTrademarks;
+                    lblFileVersionValue.Text = versionInfo.FileVersion;
                     lblLegalCopyrightValue.Text = versionInfo.LegalCopyright;
-                    lblCompanyValue.Text = strOriginalPath;
-                    lblCompanyTitle.Visible = false;
-                    lblLegalCopyrightTitle.Visible = false;
-                    lblCompanyTitle.Text = string.Empty;
+                    lblOriginalFileNameValue.Text = strOriginalPath;
+                    lblCommentValue.Visible = false;
+                    lblCommentTitle.Visible = false;
+                    lblCommentValue.Text = string.Empty;
                 }
             }
         }
@@ -722,13 +722,13 @@ public sealed partial class StartupManagerControl : UserControl
             // Clean Labels
             //
             lblFileDescriptionValue.Text = string.Empty;
-            lblFileDescriptionTitle.Text = string.Empty;
-            lblTrademarkValue.Text = string.Empty;
+            lblLegalTrademarkValue.Text = string.Empty;
+            lblFileVersionValue.Text = string.Empty;
             lblLegalCopyrightValue.Text = string.Empty;
-            lblCompanyValue.Text = string.Empty;
-            lblCompanyTitle.Visible = false;
-            lblLegalCopyrightTitle.Visible = false;
-            lblCompanyTitle.Text = string.Empty;
+            lblOriginalFileNameValue.Text = string.Empty;
+            lblCommentValue.Visible = false;
+            lblCommentTitle.Visible = false;
+            lblCommentValue.Text = string.Empty;
         }
     }
 

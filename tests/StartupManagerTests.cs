@@ -139,11 +139,11 @@ public class StartupManagerTests : IDisposable
                 Assert.Equal(new[] { target, "Startup All Users" }, new[] { row("Beta").SubItems[2].Text, row("Beta").SubItems[3].Text });
 
                 row("Alpha").Selected = true;
-                Assert.Equal(target, Ui.Get<Label>(control, "lblCompanyValue").Text);
-                Assert.Equal("--alpha", Ui.Get<Label>(control, "lblCompanyTitle").Text);
+                Assert.Equal(target, Ui.Get<Label>(control, "lblOriginalFileNameValue").Text);
+                Assert.Equal("--alpha", Ui.Get<Label>(control, "lblCommentValue").Text);
                 // The values beside the "File Version:" and "Legal Copyright:" titles.
                 FileVersionInfo version = FileVersionInfo.GetVersionInfo(target);
-                Assert.Equal(version.FileVersion, Ui.Get<Label>(control, "lblTrademarkValue").Text);
+                Assert.Equal(version.FileVersion, Ui.Get<Label>(control, "lblFileVersionValue").Text);
                 Assert.Equal(version.LegalCopyright, Ui.Get<Label>(control, "lblLegalCopyrightValue").Text);
                 // Looking at an entry leaves its file as it is.
                 row(".Gamma").Selected = true;
